@@ -28,6 +28,7 @@ public class Pressureplate : MonoBehaviour
 	{
 		OnPressurePlateStay .Invoke ();
 		// Re-set on every physics step while any collider stays inside.
+		animator.SetBool ("isPressed", true);
 		isPressed = true;
 	}
 
